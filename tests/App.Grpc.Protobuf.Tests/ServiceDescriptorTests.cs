@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
 using Xunit;
@@ -38,5 +39,16 @@ public class ServiceDescriptorTests
                 Assert.True(typeof(IMessage).IsAssignableFrom(message.ClrType), message.FullName);
             }
         }
+    }
+
+    [Fact]
+    public void ChecklistServiceNameIsTheServiceFullNameOnTheWire()
+    {
+        var field = typeof(App.Grpc.Protobuf.talsavex.checklistsmonthly.v1.talsavexChechkListMonthly)
+            .GetField("__ServiceName", BindingFlags.NonPublic | BindingFlags.Static);
+
+        Assert.Equal(
+            App.Grpc.Protobuf.talsavex.checklistsmonthly.v1.ChecklistmonthlyV1Reflection.Descriptor.Services[0].FullName,
+            field.GetValue(null));
     }
 }

@@ -10,7 +10,7 @@ namespace App.Grpc.Protobuf.talsavex.checklistsmonthly.v1 {
     /// The service name must match the service's full name on the wire; changing it routes calls to
     /// a service the server does not know.
     /// </summary>
-    static readonly string __ServiceName = "api.talsavex.checklistsmonthly.v1";
+    static readonly string __ServiceName = global::App.Grpc.Protobuf.talsavex.checklistsmonthly.v1.ChecklistmonthlyV1Reflection.Descriptor.Services[0].FullName;
     }
 }
 #endregion
