@@ -44,7 +44,7 @@ public class ServiceDescriptorTests
     [Fact]
     public void ChecklistServiceNameIsTheServiceFullNameOnTheWire()
     {
-        var field = typeof(App.Grpc.Protobuf.talsavex.checklistsmonthly.v1.talsavexChechkListMonthly)
+        var field = typeof(App.Grpc.Protobuf.talsavex.checklistsmonthly.v1.talsavexCheckListMonthly)
             .GetField("__ServiceName", BindingFlags.NonPublic | BindingFlags.Static);
 
         Assert.Equal(

@@ -4,7 +4,7 @@
 using grpc = global::Grpc.Core;
 
 namespace App.Grpc.Protobuf.talsavex.checklistsmonthly.v1 {
-  public partial class talsavexChechkListMonthly
+  public partial class talsavexCheckListMonthly
   {
     /// <summary>
     /// The service name must match the service's full name on the wire; changing it routes calls to
