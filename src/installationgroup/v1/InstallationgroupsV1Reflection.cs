@@ -7,11 +7,11 @@ using pbc = global::Google.Protobuf.Collections;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.talsavex.installationgroup.v1 {
 
-  /// <summary>Holder for reflection information generated from Api/talsavex/installationgroup/v1/installationgroups-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/talsavex/installationgroup/v1/installationgroups-v1.proto</summary>
   public static class InstallationgroupsV1Reflection {
 
     #region Descriptor
-    /// <summary>File descriptor for Api/talsavex/installationgroup/v1/installationgroups-v1.proto</summary>
+    /// <summary>File descriptor for api/talsavex/installationgroup/v1/installationgroups-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Never null once read, because the static constructor assigns the field before any member
       // of the class can be used.

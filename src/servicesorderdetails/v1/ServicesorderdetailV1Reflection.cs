@@ -8,11 +8,11 @@ using scg = global::System.Collections.Generic;
 
 namespace App.Grpc.Protobuf.talsavex.servicesorderdetails.v1 {
 
-  /// <summary>Holder for reflection information generated from Api/talsavex/servicesorderdetails/v1/servicesorderdetail-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/talsavex/servicesorderdetails/v1/servicesorderdetail-v1.proto</summary>
   public static class ServicesorderdetailV1Reflection {
 
     #region Descriptor
-    /// <summary>File descriptor for Api/talsavex/servicesorderdetails/v1/servicesorderdetail-v1.proto</summary>
+    /// <summary>File descriptor for api/talsavex/servicesorderdetails/v1/servicesorderdetail-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }

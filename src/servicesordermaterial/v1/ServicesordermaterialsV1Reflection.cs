@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.talsavex.servicesordermaterial.v1 {
   
-  /// <summary>Holder for reflection information generated from talsavex/servicesordermaterial/v1/servicesordermaterials-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/talsavex/servicesordermaterial/v1/servicesordermaterials-v1.proto</summary>
   public static partial class ServicesordermaterialsV1Reflection {
 
     #region Descriptor
-    /// <summary>File descriptor for talsavex/servicesordermaterial/v1/servicesordermaterials-v1.proto</summary>
+    /// <summary>File descriptor for api/talsavex/servicesordermaterial/v1/servicesordermaterials-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Never null for callers, because the static constructor has finished before this getter can
       // run.

@@ -11,7 +11,7 @@ namespace App.Grpc.Protobuf.TalsaVex.servicesorderother.v1 {
   /// </summary>
   public static class ServicesorderotherV1Reflection {
     #region Descriptor
-    /// <summary>File descriptor for Api/talsavex/servicesorderother/v1/servicesorderother-v1.proto</summary>
+    /// <summary>File descriptor for api/talsavex/servicesorderother/v1/servicesorderother-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
